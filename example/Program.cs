@@ -24,30 +24,29 @@ using (IDataReader reader = shops.CreateDataReader())
     }
 }
 
-var statuses = new DataTable();
-statuses.Columns.Add("ID", typeof(short));
-statuses.Columns.Add("STATUS", typeof(string));
-statuses.Columns.Add("PLATFORMID", typeof(short));
-statuses.Columns.Add("MAPPINGID", typeof(string));
-statuses.Columns.Add("MAPPINGDATA", typeof(string));
-statuses.Rows.Add((short)1, "WAIT_SELLER_SEND_GOODS", (short)1, "2", "checked");
-using (IDataReader reader = statuses.CreateDataReader())
+// The order status and goods refund status mappings share one row shape; only the ID column's type differs.
+IDataReader StatusRow(Type idType, object id, string status, string mappingId, string mappingData)
 {
+    var table = new DataTable();
+    table.Columns.Add("ID", idType);
+    table.Columns.Add("STATUS", typeof(string));
+    table.Columns.Add("PLATFORMID", typeof(short));
+    table.Columns.Add("MAPPINGID", typeof(string));
+    table.Columns.Add("MAPPINGDATA", typeof(string));
+    table.Rows.Add(id, status, (short)1, mappingId, mappingData);
+    IDataReader reader = table.CreateDataReader();
     reader.Read();
+    return reader;
+}
+
+using (IDataReader reader = StatusRow(typeof(short), (short)1, "WAIT_SELLER_SEND_GOODS", "2", "checked"))
+{
     var status = new KS2_OrderStatusEx(reader);
     Console.WriteLine($"order status {status.ID}: {status.Status} on platform {status.PlatformID} -> {status.MappingID} ({status.MappingData})");
 }
 
-var refunds = new DataTable();
-refunds.Columns.Add("ID", typeof(string));
-refunds.Columns.Add("STATUS", typeof(string));
-refunds.Columns.Add("PLATFORMID", typeof(short));
-refunds.Columns.Add("MAPPINGID", typeof(string));
-refunds.Columns.Add("MAPPINGDATA", typeof(string));
-refunds.Rows.Add("R1", "SUCCESS", (short)1, "8", "refunded");
-using (IDataReader reader = refunds.CreateDataReader())
+using (IDataReader reader = StatusRow(typeof(string), "R1", "SUCCESS", "8", "refunded"))
 {
-    reader.Read();
     var refund = new KS2_OrderGoodsRefundStatusEx(reader);
     Console.WriteLine($"refund status {refund.ID}: {refund.Status} on platform {refund.PlatformID} -> {refund.MappingID} ({refund.MappingData})");
 }
