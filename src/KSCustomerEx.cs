@@ -176,13 +176,13 @@ namespace Brineren.Entity
                             // earlier. A NULL column skips this block and changes neither.
                             PlatformCode = "";
                             IsCentral = false;
-                            string bl = dataReader.GetString(i);
-                            if (!string.IsNullOrEmpty(bl))
+                            string accessType = dataReader.GetString(i);
+                            if (!string.IsNullOrEmpty(accessType))
                             {
                                 // Each known code sets its platform code and marks the shop
                                 // central. For example, "3" gives "wangdiantong" and IsCentral
                                 // true.
-                                switch (bl)
+                                switch (accessType)
                                 {
                                     case "1":
                                         PlatformCode = "E3";
